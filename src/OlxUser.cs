@@ -1,0 +1,18 @@
+/*
+ * Wraps user details under a single data property.
+ */
+namespace Obsalin
+{
+	public class OlxUser
+	{
+		public OlxUserData data
+		{
+			get;
+			set;
+		}
+
+		public OlxUser()
+		{
+		}
+	}
+}
