@@ -10,9 +10,5 @@ namespace Obsalin
 			get;
 			set;
 		}
-
-		public OlxUser()
-		{
-		}
 	}
 }
