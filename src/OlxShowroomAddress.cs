@@ -2,9 +2,11 @@
  * Holds a showroom's postal address and position as plain strings, with each property simply
  * reading and writing its hidden backing field and doing no validation or formatting.
  */
+using System.Diagnostics;
+
 namespace Obsalin{
 	public class OlxShowroomAddress	{
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _pincode;
 
 		/// <summary>
@@ -16,7 +18,7 @@ namespace Obsalin{
 			set => _pincode = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _addressLine1;
 
 		public string addressLine1 {
@@ -24,7 +26,7 @@ namespace Obsalin{
 			set => _addressLine1 = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _addressLine2;
 
 		public string addressLine2 {
@@ -32,7 +34,7 @@ namespace Obsalin{
 			set => _addressLine2 = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _locality;
 
 		public string locality {
@@ -40,7 +42,7 @@ namespace Obsalin{
 			set => _locality = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _city;
 
 		public string city {
@@ -48,7 +50,7 @@ namespace Obsalin{
 			set => _city = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _state;
 
 		public string state {
@@ -56,7 +58,7 @@ namespace Obsalin{
 			set => _state = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _latitude;
 
 		/// <summary>
@@ -68,7 +70,7 @@ namespace Obsalin{
 			set => _latitude = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _longitude;
 
 		public string longitude {

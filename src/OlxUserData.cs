@@ -5,9 +5,11 @@
  * property only reads and writes its private field. The fields are hidden from the debugger so
  * each value shows once, under the property's name.
  */
+using System.Diagnostics;
+
 namespace Obsalin{
 	public class OlxUserData	{
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _about;
 
 		public string about {
@@ -15,7 +17,7 @@ namespace Obsalin{
 			set => _about = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _anonymous;
 
 		public bool anonymous {
@@ -23,7 +25,7 @@ namespace Obsalin{
 			set => _anonymous = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _hasPhone;
 
 		/// <summary>
@@ -35,7 +37,7 @@ namespace Obsalin{
 			set => _hasPhone = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private int _id;
 
 		/// <summary>
@@ -46,7 +48,7 @@ namespace Obsalin{
 			set => _id = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private OlxUserImages[] _images;
 
 		/// <summary>
@@ -58,7 +60,7 @@ namespace Obsalin{
 			set => _images = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _isBanned;
 
 		public bool is_banned {
@@ -66,7 +68,7 @@ namespace Obsalin{
 			set => _isBanned = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _isBusiness;
 
 		public bool is_business {
@@ -74,7 +76,7 @@ namespace Obsalin{
 			set => _isBusiness = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _isPhoneVisible;
 
 		public bool is_phone_visible {
@@ -82,7 +84,7 @@ namespace Obsalin{
 			set => _isPhoneVisible = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _lang;
 
 		public string lang {
@@ -90,7 +92,7 @@ namespace Obsalin{
 			set => _lang = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private object _locations;
 
 		/// <summary>
@@ -102,7 +104,7 @@ namespace Obsalin{
 			set => _locations = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _name;
 
 		public string name {
@@ -110,7 +112,7 @@ namespace Obsalin{
 			set => _name = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _nameProvided;
 
 		public bool name_provided {
@@ -118,7 +120,7 @@ namespace Obsalin{
 			set => _nameProvided = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _phone;
 
 		public string phone {
@@ -126,7 +128,7 @@ namespace Obsalin{
 			set => _phone = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private OlxShowroomAddress _showroomAddress;
 
 		/// <summary>
@@ -138,7 +140,7 @@ namespace Obsalin{
 			set => _showroomAddress = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _verificationStatus;
 
 		public string verification_status {

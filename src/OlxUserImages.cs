@@ -2,9 +2,11 @@
  * Describes one profile picture: its numeric and external identifiers, its pixel height and the
  * address it is fetched from, each a plain settable value.
  */
+using System.Diagnostics;
+
 namespace Obsalin{
 	public class OlxUserImages	{
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _externalId;
 
 		public string external_id {
@@ -12,7 +14,7 @@ namespace Obsalin{
 			set => _externalId = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private int _height;
 
 		public int height {
@@ -20,7 +22,7 @@ namespace Obsalin{
 			set => _height = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private long _id;
 
 		/// <summary>
@@ -31,7 +33,7 @@ namespace Obsalin{
 			set => _id = value;
 		}
 
-		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _url;
 
 		public string url {
