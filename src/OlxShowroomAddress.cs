@@ -4,8 +4,10 @@
  */
 using System.Diagnostics;
 
-namespace Obsalin{
-	public class OlxShowroomAddress	{
+namespace Obsalin
+{
+	public class OlxShowroomAddress
+	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _pincode;
 
@@ -78,5 +80,4 @@ namespace Obsalin{
 			set => _longitude = value;
 		}
 	}
-
 }

@@ -7,8 +7,10 @@
  */
 using System.Diagnostics;
 
-namespace Obsalin{
-	public class OlxUserData	{
+namespace Obsalin
+{
+	public class OlxUserData
+	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _about;
 
@@ -148,5 +150,4 @@ namespace Obsalin{
 			set => _verificationStatus = value;
 		}
 	}
-
 }

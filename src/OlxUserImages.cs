@@ -4,8 +4,10 @@
  */
 using System.Diagnostics;
 
-namespace Obsalin{
-	public class OlxUserImages	{
+namespace Obsalin
+{
+	public class OlxUserImages
+	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _externalId;
 
@@ -41,5 +43,4 @@ namespace Obsalin{
 			set => _url = value;
 		}
 	}
-
 }
